@@ -1,0 +1,14 @@
+using System.Threading;
+using System.Threading.Tasks;
+using SyroRix.CloudCore.Domain.Orchestration.Models;
+using SyroRix.CloudCore.Domain.Orchestration.Queries;
+
+namespace SyroRix.CloudCore.Domain.Orchestration.Infrastructure
+{
+    public interface IOrchestrationSequentialReader<T> where T : OrchestrationModel
+    {
+        Task<T> HandleAsync(OrchestrationSequentialGetByIdQuery query, CancellationToken cancellationToken = default);
+        Task<PagedResult<T>> HandleAsync(OrchestrationSequentialGetAllQuery query, CancellationToken cancellationToken = default);
+        Task<T> HandleAsync(OrchestrationSequentialGetLastQuery query, CancellationToken cancellationToken = default);
+    }
+}
