@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using SyroRix.CloudCore.Domain.Attributes;
 
 namespace SyroRix.CloudCore.Domain.Orchestration.Models
 {

@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain
+{
+    public class AggregateIdentifier
+    {
+        public string Id { get; set; }
+    }
+}

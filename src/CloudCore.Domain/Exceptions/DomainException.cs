@@ -1,0 +1,11 @@
+using System;
+
+namespace SyroRix.CloudCore.Domain.Exceptions
+{
+    public class DomainException : Exception
+    {
+        public DomainException(string message) : base(message)
+        {
+        }
+    }
+}

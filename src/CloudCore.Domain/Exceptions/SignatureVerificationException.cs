@@ -1,0 +1,11 @@
+using System;
+
+namespace SyroRix.CloudCore.Domain.Exceptions
+{
+    public class SignatureVerificationException : Exception
+    {
+        public SignatureVerificationException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.LastOrchestration.Models
+{
+    public class LastOrchestrationSettingModel
+    {
+        public string Type { get; set; }
+    }
+}

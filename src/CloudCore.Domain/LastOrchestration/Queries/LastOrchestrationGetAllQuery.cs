@@ -1,0 +1,6 @@
+namespace SyroRix.CloudCore.Domain.LastOrchestration.Queries
+{
+    public class LastOrchestrationGetAllQuery
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.Models
+{
+    public class AggregateInfoModel
+    {
+        public int Version { get; set; }
+    }
+}

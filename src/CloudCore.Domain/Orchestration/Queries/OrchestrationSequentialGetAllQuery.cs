@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.Orchestration.Queries
+{
+    public class OrchestrationSequentialGetAllQuery
+    {
+        public string ContinuationToken { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace SyroRix.CloudCore.Domain.Orchestration.Queries
+{
+    public class OrchestrationSequentialGetLastQuery
+    {
+    }
+}

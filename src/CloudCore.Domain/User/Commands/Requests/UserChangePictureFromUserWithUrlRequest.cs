@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.User.Commands.Requests
+{
+    public class UserChangePictureFromUserWithUrlRequest
+    {
+        public string PictureUrl { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace SyroRix.CloudCore.Domain.User.Commands.Requests
+{
+    public class UserRemoveRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SyroRix.CloudCore.Domain.User.Commands
+{
+    public class UserIdentifier : AggregateIdentifier
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.User.Models
+{
+    public class UserLoginResponseModel
+    {
+        public string AccessToken { get; set; }
+    }
+}

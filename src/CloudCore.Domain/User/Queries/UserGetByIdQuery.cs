@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.User.Queries
+{
+    public class UserGetByIdQuery
+    {
+        public string Id { get; set; }
+    }
+}

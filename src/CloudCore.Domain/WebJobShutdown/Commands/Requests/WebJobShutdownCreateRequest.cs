@@ -1,0 +1,6 @@
+namespace SyroRix.CloudCore.Domain.WebJobShutdown.Commands.Requests
+{
+    public class WebJobShutdownCreateRequest
+    {
+    }
+}

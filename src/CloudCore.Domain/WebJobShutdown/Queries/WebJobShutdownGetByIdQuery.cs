@@ -1,0 +1,7 @@
+namespace SyroRix.CloudCore.Domain.WebJobShutdown.Queries
+{
+    public class WebJobShutdownGetByIdQuery
+    {
+        public string Id { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace SyroRix.CloudCore.Domain.WebJobShutdown.Queries
+{
+    public class WebJobShutdownGetLastQuery
+    {
+    }
+}
